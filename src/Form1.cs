@@ -1589,8 +1589,8 @@ namespace IndividualStudyProject
 
                             break;
                         case 1:
-                            // With English as the second language, this block calls KoreanChoice
-                            // and SpanishChoice.
+                            // With English as the second language, even values give Korean and
+                            // odd values give English.
                             switch (randomChoice)
                             {
                                 default:
@@ -1599,31 +1599,31 @@ namespace IndividualStudyProject
                                     KoreanChoice();
                                     break;
                                 case 1:
-                                    SpanishChoice();
+                                    EnglishChoice();
                                     break;
                                 case 2:
                                     KoreanChoice();
                                     break;
                                 case 3:
-                                    SpanishChoice();
+                                    EnglishChoice();
                                     break;
                                 case 4:
                                     KoreanChoice();
                                     break;
                                 case 5:
-                                    SpanishChoice();
+                                    EnglishChoice();
                                     break;
                                 case 6:
                                     KoreanChoice();
                                     break;
                                 case 7:
-                                    SpanishChoice();
+                                    EnglishChoice();
                                     break;
                                 case 8:
                                     KoreanChoice();
                                     break;
                                 case 9:
-                                    SpanishChoice();
+                                    EnglishChoice();
                                     break;
                             }
 

@@ -98,5 +98,29 @@ namespace IndividualStudyProject
                 Assert.NotSame(shown, picture.Image);
             }
         }
+
+        [Fact]
+        public void KoreanWithEnglish_EveryRoundIsInOneOfTheTwoLanguages()
+        {
+            using (var form = new Form1())
+            {
+                form.Show();
+                Choose(form, 4, 1);
+                string[] korean = ListWords(form, "mKoreanList");
+                string[] english = ListWords(form, "mEnglishList");
+                bool koreanSeen = false, englishSeen = false;
+                for (int round = 0; round < 60; round++)
+                {
+                    string[] words = WordButtons(form).Select(button => button.Text).ToArray();
+                    bool isKorean = words.All(korean.Contains);
+                    bool isEnglish = words.All(english.Contains);
+                    Assert.True(isKorean || isEnglish, string.Join(", ", words));
+                    koreanSeen |= isKorean;
+                    englishSeen |= isEnglish;
+                    WordButtons(form)[0].PerformClick();
+                }
+                Assert.True(koreanSeen && englishSeen);
+            }
+        }
     }
 }
