@@ -100,6 +100,21 @@ namespace IndividualStudyProject
         }
 
         [Fact]
+        public void OnDisplayPropertyChanged_TellsHandlersOfDisplayNameAndIsQuietWithoutThem()
+        {
+            using (var form = new Form1())
+            {
+                form.OnDisplayPropertyChanged();
+                object sender = null;
+                string propertyName = null;
+                form.PropertyChanged += (source, args) => { sender = source; propertyName = args.PropertyName; };
+                form.OnDisplayPropertyChanged();
+                Assert.Same(form, sender);
+                Assert.Equal("DisplayName", propertyName);
+            }
+        }
+
+        [Fact]
         public void KoreanWithEnglish_EveryRoundIsInOneOfTheTwoLanguages()
         {
             using (var form = new Form1())
