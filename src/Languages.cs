@@ -109,7 +109,7 @@ namespace IndividualStudyProject
              new SimplifiedChinese("鱼",  Image.FromFile("../../Images/Fish.png")),
              new SimplifiedChinese("汽车",   Image.FromFile("../../Images/Car.png")),
              new SimplifiedChinese("客车", Image.FromFile("../../Images/Bus.png")),
-             new SimplifiedChinese("机",    Image.FromFile("../../Images/Plane.jpg")),
+             new SimplifiedChinese("飞机",    Image.FromFile("../../Images/Plane.jpg")),
              new SimplifiedChinese("气球",Image.FromFile("../../Images/Balloon.png")),
              new SimplifiedChinese("花",    Image.FromFile("../../Images/Flower.png")),
              new SimplifiedChinese("太阳",    Image.FromFile("../../Images/Sun.png"))

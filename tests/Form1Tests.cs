@@ -73,6 +73,9 @@ namespace IndividualStudyProject
                 Assert.Subset(ListWords(form, "mGermanList").ToHashSet(), words.ToHashSet());
                 Assert.Contains((string)Field(form, "correctWord"), words);
                 Assert.NotNull(Control<PictureBox>(form, "uiImagePictureBox").Image);
+
+                // Every list keeps the same picture order, so the Mandarin word at the plane's place must name an aeroplane.
+                Assert.Equal("飞机", ListWords(form, "mSimplifiedChineseList")[System.Array.IndexOf(ListWords(form, "mEnglishList"), "Plane")]);
             }
         }
 
