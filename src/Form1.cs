@@ -83,12 +83,10 @@ namespace IndividualStudyProject
                 var list = new List<string>();
                 int randomIndex = 0;
                 var randomSet = new HashSet<Arabic>();
-                int range = languages.mEnglishList.Count;
-                // Rejection sampling: it keeps drawing indexes until the set holds range distinct
-                // words. Range here is the English list's count, so the Arabic list must have at
-                // least that many entries, all distinct by Equals. Otherwise ElementAt throws or
-                // the loop never ends. With 10 words the loop needs about 29 draws on average (10
-                // × (1 + 1/2 + … + 1/10)).
+                int range = languages.mArabicList.Count;
+                // Rejection sampling: it keeps drawing indexes until the set holds every Arabic
+                // word once. The entries must be distinct by Equals, or the loop never ends. With
+                // 10 words the loop needs about 29 draws on average (10 × (1 + 1/2 + … + 1/10)).
                 while (randomSet.Count() < range)
                 {
                     randomIndex = random.Next(0, range);
@@ -129,6 +127,7 @@ namespace IndividualStudyProject
                 // compares button text with it, so two words with equal text would both count as
                 // correct.
                 correctWord = randomSet2.ElementAt(0).Text;
+                uiImagePictureBox.Image?.Dispose();
                 uiImagePictureBox.Image = image1;
             }
         }
@@ -198,6 +197,7 @@ namespace IndividualStudyProject
                 randomSet2.ElementAt(2).Text = randomSet.ElementAt(2).mWord;
                 // Set after the button texts, so it always matches the word shown in the picture.
                 correctWord = randomSet2.ElementAt(0).Text;
+                uiImagePictureBox.Image?.Dispose();
                 uiImagePictureBox.Image = image1;
             }
         }
@@ -272,6 +272,7 @@ namespace IndividualStudyProject
                 randomSet2.ElementAt(2).Text = randomSet.ElementAt(2).mWord;
                 // Taken after the texts are set, so Score checks clicks against the pictured word.
                 correctWord = randomSet2.ElementAt(0).Text;
+                uiImagePictureBox.Image?.Dispose();
                 uiImagePictureBox.Image = image1;
             }
         }
@@ -337,6 +338,7 @@ namespace IndividualStudyProject
                 randomSet2.ElementAt(2).Text = randomSet.ElementAt(2).mWord;
                 // Recorded after the texts are written, so it holds the pictured word for Score.
                 correctWord = randomSet2.ElementAt(0).Text;
+                uiImagePictureBox.Image?.Dispose();
                 uiImagePictureBox.Image = image1;
             }
         }
@@ -402,6 +404,7 @@ namespace IndividualStudyProject
                 randomSet2.ElementAt(2).Text = randomSet.ElementAt(2).mWord;
                 // Set after the button texts, so it equals the word in the picture.
                 correctWord = randomSet2.ElementAt(0).Text;
+                uiImagePictureBox.Image?.Dispose();
                 uiImagePictureBox.Image = image1;
             }
         }
@@ -429,10 +432,9 @@ namespace IndividualStudyProject
                 var list = new List<string>();
                 int randomIndex = 0;
                 var randomSet = new HashSet<SimplifiedChinese>();
-                int range = languages.mEnglishList.Count;
-                // Range is the English list's count while words are taken from the
-                // SimplifiedChinese list. That list therefore needs at least that many entries,
-                // all distinct by Equals, for ElementAt to succeed and the loop to finish.
+                int range = languages.mSimplifiedChineseList.Count;
+                // Draws until the set holds every SimplifiedChinese word once. The entries must be
+                // distinct by Equals for the loop to finish.
                 while (randomSet.Count() < range)
                 {
                     randomIndex = random.Next(0, range);
@@ -468,6 +470,7 @@ namespace IndividualStudyProject
                 randomSet2.ElementAt(2).Text = randomSet.ElementAt(2).mWord;
                 // Taken after the texts, so it matches the picture.
                 correctWord = randomSet2.ElementAt(0).Text;
+                uiImagePictureBox.Image?.Dispose();
                 uiImagePictureBox.Image = image1;
             }
         }
@@ -532,6 +535,7 @@ namespace IndividualStudyProject
                 randomSet2.ElementAt(2).Text = randomSet.ElementAt(2).mWord;
                 // Assigned after the texts, so Score compares against the pictured word.
                 correctWord = randomSet2.ElementAt(0).Text;
+                uiImagePictureBox.Image?.Dispose();
                 uiImagePictureBox.Image = image1;
             }
         }
