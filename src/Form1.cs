@@ -100,10 +100,9 @@ namespace IndividualStudyProject
 
                 string text3 = String.Concat(languages.mArabicList[randomArabic2]?.mWord);
 
-                // The pictured word is the set's element 0. mImage must be a Bitmap or the cast
-                // throws InvalidCastException. The copy is scaled to the picture box, which is 220
-                // × 190 in the designer.
-                Bitmap image1 = new Bitmap(((Bitmap)randomSet.ElementAt(0).mImage), new Size(uiImagePictureBox.Width, uiImagePictureBox.Height));
+                // The pictured word is the set's element 0. The copy is scaled to the picture box,
+                // which is 220 × 190 in the designer.
+                Bitmap image1 = new Bitmap(randomSet.ElementAt(0).mImage, new Size(uiImagePictureBox.Width, uiImagePictureBox.Height));
 
                 //Random Array
                 var list2 = new List<Button>() { uiWord1Button, uiWord2Button, uiWord3Button };
@@ -174,9 +173,9 @@ namespace IndividualStudyProject
 
                 string text3 = String.Concat(languages.mEnglishList[randomEnglish2]?.mWord);
 
-                // Element 0 of the set is the pictured word. mImage has to be a Bitmap for the
-                // cast, and the copy is resized to the picture box's current size.
-                Bitmap image1 = new Bitmap(((Bitmap)randomSet.ElementAt(0).mImage), new Size(uiImagePictureBox.Width, uiImagePictureBox.Height));
+                // Element 0 of the set is the pictured word, and the copy is resized to the
+                // picture box's current size.
+                Bitmap image1 = new Bitmap(randomSet.ElementAt(0).mImage, new Size(uiImagePictureBox.Width, uiImagePictureBox.Height));
 
                 //Random Array
                 var list2 = new List<Button>() { uiWord1Button, uiWord2Button, uiWord3Button };
@@ -249,9 +248,8 @@ namespace IndividualStudyProject
 
                 string text3 = String.Concat(languages.mGermanList[randomGerman2]?.mWord);
 
-                // Shows element 0 of the set. mImage must be a Bitmap, and the copy is scaled to
-                // the picture box.
-                Bitmap image1 = new Bitmap(((Bitmap)randomSet.ElementAt(0).mImage), new Size(uiImagePictureBox.Width, uiImagePictureBox.Height));
+                // Shows element 0 of the set, and the copy is scaled to the picture box.
+                Bitmap image1 = new Bitmap(randomSet.ElementAt(0).mImage, new Size(uiImagePictureBox.Width, uiImagePictureBox.Height));
 
                 //Random Array
                 var list2 = new List<Button>() { uiWord1Button, uiWord2Button, uiWord3Button };
@@ -315,9 +313,8 @@ namespace IndividualStudyProject
 
                 string text3 = String.Concat(languages.mJapaneseList[randomJapanese2]?.mWord);
 
-                // The set's element 0 is pictured. It needs a Bitmap in mImage, and the copy is
-                // sized to the picture box.
-                Bitmap image1 = new Bitmap(((Bitmap)randomSet.ElementAt(0).mImage), new Size(uiImagePictureBox.Width, uiImagePictureBox.Height));
+                // The set's element 0 is pictured, and the copy is sized to the picture box.
+                Bitmap image1 = new Bitmap(randomSet.ElementAt(0).mImage, new Size(uiImagePictureBox.Width, uiImagePictureBox.Height));
 
                 //Random Array
                 var list2 = new List<Button>() { uiWord1Button, uiWord2Button, uiWord3Button };
@@ -382,9 +379,8 @@ namespace IndividualStudyProject
 
                 string text3 = String.Concat(languages.mKoreanList[randomKorean2]?.mWord);
 
-                // Element 0 is the pictured word. The cast needs a Bitmap, and the copy matches
-                // the picture box size.
-                Bitmap image1 = new Bitmap(((Bitmap)randomSet.ElementAt(0).mImage), new Size(uiImagePictureBox.Width, uiImagePictureBox.Height));
+                // Element 0 is the pictured word, and the copy matches the picture box size.
+                Bitmap image1 = new Bitmap(randomSet.ElementAt(0).mImage, new Size(uiImagePictureBox.Width, uiImagePictureBox.Height));
 
                 //Random Array
                 var list2 = new List<Button>() { uiWord1Button, uiWord2Button, uiWord3Button };
@@ -448,9 +444,8 @@ namespace IndividualStudyProject
 
                 string text3 = String.Concat(languages.mSimplifiedChineseList[randomSimplifiedChinese2]?.mWord);
 
-                // The set's element 0 is pictured. mImage must be a Bitmap, and the copy is scaled
-                // to the picture box.
-                Bitmap image1 = new Bitmap(((Bitmap)randomSet.ElementAt(0).mImage), new Size(uiImagePictureBox.Width, uiImagePictureBox.Height));
+                // The set's element 0 is pictured, and the copy is scaled to the picture box.
+                Bitmap image1 = new Bitmap(randomSet.ElementAt(0).mImage, new Size(uiImagePictureBox.Width, uiImagePictureBox.Height));
 
                 //Random Array
                 var list2 = new List<Button>() { uiWord1Button, uiWord2Button, uiWord3Button };
@@ -513,9 +508,8 @@ namespace IndividualStudyProject
 
                 string text3 = String.Concat(languages.mSpanishList[randomSpanish2]?.mWord);
 
-                // Shows the set's element 0. mImage must be a Bitmap, and the copy is sized to the
-                // picture box.
-                Bitmap image1 = new Bitmap(((Bitmap)randomSet.ElementAt(0).mImage), new Size(uiImagePictureBox.Width, uiImagePictureBox.Height));
+                // Shows the set's element 0, and the copy is sized to the picture box.
+                Bitmap image1 = new Bitmap(randomSet.ElementAt(0).mImage, new Size(uiImagePictureBox.Width, uiImagePictureBox.Height));
 
                 //Random Array
                 var list2 = new List<Button>() { uiWord1Button, uiWord2Button, uiWord3Button };
