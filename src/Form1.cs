@@ -73,14 +73,6 @@ namespace IndividualStudyProject
             // screen. An empty list skips the body, and the previous round stays as it was.
             foreach (Arabic word in languages.mArabicList)
             {
-                var buttons = new[] { uiWord1Button, uiWord2Button, uiWord3Button };
-                // Random.Next(n) returns 0 to n-1, so each of these indexes is always within the
-                // Arabic list.
-                int randomArabic = random.Next(languages.mArabicList.Count);
-                int randomArabic1 = random.Next(languages.mArabicList.Count);
-                int randomArabic2 = random.Next(languages.mArabicList.Count);
-                int random2 = random.Next(1, 3);
-                var list = new List<string>();
                 int randomIndex = 0;
                 var randomSet = new HashSet<Arabic>();
                 int range = languages.mArabicList.Count;
@@ -94,12 +86,6 @@ namespace IndividualStudyProject
                     // another pass. Once the loop ends the set holds each drawn word once.
                     randomSet.Add(languages.mArabicList.ElementAt(randomIndex));
                 }
-                string text1 = String.Concat(languages.mArabicList[randomArabic]?.mWord);
-
-                string text2 = String.Concat(languages.mArabicList[randomArabic1]?.mWord);
-
-                string text3 = String.Concat(languages.mArabicList[randomArabic2]?.mWord);
-
                 // The pictured word is the set's element 0. The copy is scaled to the picture box,
                 // which is 220 × 190 in the designer.
                 Bitmap image1 = new Bitmap(randomSet.ElementAt(0).mImage, new Size(uiImagePictureBox.Width, uiImagePictureBox.Height));
@@ -146,14 +132,6 @@ namespace IndividualStudyProject
             // previous round on screen.
             foreach (English word in languages.mEnglishList)
             {
-                var buttons = new[] { uiWord1Button, uiWord2Button, uiWord3Button };
-                // Random.Next(n) returns 0 to n-1, so these indexes always fall inside the English
-                // list.
-                int randomEnglish = random.Next(languages.mEnglishList.Count);
-                int randomEnglish1 = random.Next(languages.mEnglishList.Count);
-                int randomEnglish2 = random.Next(languages.mEnglishList.Count);
-                int random2 = random.Next(1, 3);
-                var list = new List<string>();
                 int randomIndex = 0;
                 var randomSet = new HashSet<English>();
                 int range = languages.mEnglishList.Count;
@@ -167,12 +145,6 @@ namespace IndividualStudyProject
                     // again.
                     randomSet.Add(languages.mEnglishList.ElementAt(randomIndex));
                 }
-                string text1 = String.Concat(languages.mEnglishList[randomEnglish]?.mWord);
-
-                string text2 = String.Concat(languages.mEnglishList[randomEnglish1]?.mWord);
-
-                string text3 = String.Concat(languages.mEnglishList[randomEnglish2]?.mWord);
-
                 // Element 0 of the set is the pictured word, and the copy is resized to the
                 // picture box's current size.
                 Bitmap image1 = new Bitmap(randomSet.ElementAt(0).mImage, new Size(uiImagePictureBox.Width, uiImagePictureBox.Height));
@@ -223,13 +195,6 @@ namespace IndividualStudyProject
             // An empty list changes nothing.
             foreach (German word in languages.mGermanList)
             {
-                var buttons = new[] { uiWord1Button, uiWord2Button, uiWord3Button };
-                // Each index is in 0 to Count-1 of the German list.
-                int randomGerman = random.Next(languages.mGermanList.Count);
-                int randomGerman1 = random.Next(languages.mGermanList.Count);
-                int randomGerman2 = random.Next(languages.mGermanList.Count);
-                int random2 = random.Next(1, 3);
-                var list = new List<string>();
                 int randomIndex = 0;
                 var randomSet = new HashSet<German>();
                 int range = languages.mGermanList.Count;
@@ -242,12 +207,6 @@ namespace IndividualStudyProject
                     // A duplicate draw is dropped by the set and costs one more pass.
                     randomSet.Add(languages.mGermanList.ElementAt(randomIndex));
                 }
-                string text1 = String.Concat(languages.mGermanList[randomGerman]?.mWord);
-
-                string text2 = String.Concat(languages.mGermanList[randomGerman1]?.mWord);
-
-                string text3 = String.Concat(languages.mGermanList[randomGerman2]?.mWord);
-
                 // Shows element 0 of the set, and the copy is scaled to the picture box.
                 Bitmap image1 = new Bitmap(randomSet.ElementAt(0).mImage, new Size(uiImagePictureBox.Width, uiImagePictureBox.Height));
 
@@ -289,13 +248,6 @@ namespace IndividualStudyProject
             // list leaves the screen unchanged.
             foreach (Japanese word in languages.mJapaneseList)
             {
-                var buttons = new[] { uiWord1Button, uiWord2Button, uiWord3Button };
-                // Indexes range over 0 to Count-1 of the Japanese list.
-                int randomJapanese = random.Next(languages.mJapaneseList.Count);
-                int randomJapanese1 = random.Next(languages.mJapaneseList.Count);
-                int randomJapanese2 = random.Next(languages.mJapaneseList.Count);
-                int random2 = random.Next(1, 3);
-                var list = new List<string>();
                 int randomIndex = 0;
                 var randomSet = new HashSet<Japanese>();
                 int range = languages.mJapaneseList.Count;
@@ -307,12 +259,6 @@ namespace IndividualStudyProject
                     // Repeated indexes are ignored by the set, and the loop draws again.
                     randomSet.Add(languages.mJapaneseList.ElementAt(randomIndex));
                 }
-                string text1 = String.Concat(languages.mJapaneseList[randomJapanese]?.mWord);
-
-                string text2 = String.Concat(languages.mJapaneseList[randomJapanese1]?.mWord);
-
-                string text3 = String.Concat(languages.mJapaneseList[randomJapanese2]?.mWord);
-
                 // The set's element 0 is pictured, and the copy is sized to the picture box.
                 Bitmap image1 = new Bitmap(randomSet.ElementAt(0).mImage, new Size(uiImagePictureBox.Width, uiImagePictureBox.Height));
 
@@ -354,13 +300,6 @@ namespace IndividualStudyProject
             // An empty list changes nothing.
             foreach (Korean word in languages.mKoreanList)
             {
-                var buttons = new[] { uiWord1Button, uiWord2Button, uiWord3Button };
-                // Random.Next keeps these indexes in 0 to Count-1.
-                int randomKorean = random.Next(languages.mKoreanList.Count);
-                int randomKorean1 = random.Next(languages.mKoreanList.Count);
-                int randomKorean2 = random.Next(languages.mKoreanList.Count);
-                int random2 = random.Next(1, 3);
-                var list = new List<string>();
                 int randomIndex = 0;
                 var randomSet = new HashSet<Korean>();
                 int range = languages.mKoreanList.Count;
@@ -373,12 +312,6 @@ namespace IndividualStudyProject
                     // A word drawn twice is kept only once by the set.
                     randomSet.Add(languages.mKoreanList.ElementAt(randomIndex));
                 }
-                string text1 = String.Concat(languages.mKoreanList[randomKorean]?.mWord);
-
-                string text2 = String.Concat(languages.mKoreanList[randomKorean1]?.mWord);
-
-                string text3 = String.Concat(languages.mKoreanList[randomKorean2]?.mWord);
-
                 // Element 0 is the pictured word, and the copy matches the picture box size.
                 Bitmap image1 = new Bitmap(randomSet.ElementAt(0).mImage, new Size(uiImagePictureBox.Width, uiImagePictureBox.Height));
 
@@ -419,13 +352,6 @@ namespace IndividualStudyProject
             // If the list is empty nothing changes.
             foreach (SimplifiedChinese word in languages.mSimplifiedChineseList)
             {
-                var buttons = new[] { uiWord1Button, uiWord2Button, uiWord3Button };
-                // Indexes are drawn within 0 to Count-1 of the SimplifiedChinese list.
-                int randomSimplifiedChinese = random.Next(languages.mSimplifiedChineseList.Count);
-                int randomSimplifiedChinese1 = random.Next(languages.mSimplifiedChineseList.Count);
-                int randomSimplifiedChinese2 = random.Next(languages.mSimplifiedChineseList.Count);
-                int random2 = random.Next(1, 3);
-                var list = new List<string>();
                 int randomIndex = 0;
                 var randomSet = new HashSet<SimplifiedChinese>();
                 int range = languages.mSimplifiedChineseList.Count;
@@ -438,12 +364,6 @@ namespace IndividualStudyProject
                     // are held.
                     randomSet.Add(languages.mSimplifiedChineseList.ElementAt(randomIndex));
                 }
-                string text1 = String.Concat(languages.mSimplifiedChineseList[randomSimplifiedChinese]?.mWord);
-
-                string text2 = String.Concat(languages.mSimplifiedChineseList[randomSimplifiedChinese1]?.mWord);
-
-                string text3 = String.Concat(languages.mSimplifiedChineseList[randomSimplifiedChinese2]?.mWord);
-
                 // The set's element 0 is pictured, and the copy is scaled to the picture box.
                 Bitmap image1 = new Bitmap(randomSet.ElementAt(0).mImage, new Size(uiImagePictureBox.Width, uiImagePictureBox.Height));
 
@@ -484,13 +404,6 @@ namespace IndividualStudyProject
             // An empty list leaves things as they were.
             foreach (Spanish word in languages.mSpanishList)
             {
-                var buttons = new[] { uiWord1Button, uiWord2Button, uiWord3Button };
-                // Every index here lies in 0 to Count-1 of the Spanish list.
-                int randomSpanish = random.Next(languages.mSpanishList.Count);
-                int randomSpanish1 = random.Next(languages.mSpanishList.Count);
-                int randomSpanish2 = random.Next(languages.mSpanishList.Count);
-                int random2 = random.Next(1, 3);
-                var list = new List<string>();
                 int randomIndex = 0;
                 var randomSet = new HashSet<Spanish>();
                 int range = languages.mSpanishList.Count;
@@ -502,12 +415,6 @@ namespace IndividualStudyProject
                     // Repeat draws are absorbed by the set.
                     randomSet.Add(languages.mSpanishList.ElementAt(randomIndex));
                 }
-                string text1 = String.Concat(languages.mSpanishList[randomSpanish]?.mWord);
-
-                string text2 = String.Concat(languages.mSpanishList[randomSpanish1]?.mWord);
-
-                string text3 = String.Concat(languages.mSpanishList[randomSpanish2]?.mWord);
-
                 // Shows the set's element 0, and the copy is sized to the picture box.
                 Bitmap image1 = new Bitmap(randomSet.ElementAt(0).mImage, new Size(uiImagePictureBox.Width, uiImagePictureBox.Height));
 
